@@ -31,13 +31,17 @@ namespace Q1
             this.mnuMain = new System.Windows.Forms.MenuStrip();
             this.mnuSetting = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuFunction = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuLanguage = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuEnglish = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuChinese = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuMain.SuspendLayout();
             this.SuspendLayout();
             // 
             // mnuMain
             // 
             this.mnuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnuSetting});
+            this.mnuSetting,
+            this.mnuLanguage});
             this.mnuMain.Location = new System.Drawing.Point(0, 0);
             this.mnuMain.Name = "mnuMain";
             this.mnuMain.Size = new System.Drawing.Size(784, 24);
@@ -58,6 +62,29 @@ namespace Q1
             this.mnuFunction.Text = "&Function Setup";
             this.mnuFunction.Click += new System.EventHandler(this.mnuFunction_Click);
             // 
+            // mnuLanguage
+            // 
+            this.mnuLanguage.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuEnglish,
+            this.mnuChinese});
+            this.mnuLanguage.Name = "mnuLanguage";
+            this.mnuLanguage.Size = new System.Drawing.Size(71, 20);
+            this.mnuLanguage.Text = "&Language";
+            // 
+            // mnuEnglish
+            // 
+            this.mnuEnglish.Name = "mnuEnglish";
+            this.mnuEnglish.Size = new System.Drawing.Size(160, 22);
+            this.mnuEnglish.Text = "&English";
+            this.mnuEnglish.Click += new System.EventHandler(this.mnuEnglish_Click);
+            // 
+            // mnuChinese
+            // 
+            this.mnuChinese.Name = "mnuChinese";
+            this.mnuChinese.Size = new System.Drawing.Size(160, 22);
+            this.mnuChinese.Text = "&Chinese (中文)";
+            this.mnuChinese.Click += new System.EventHandler(this.mnuChinese_Click);
+            // 
             // FormMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
@@ -69,6 +96,7 @@ namespace Q1
             this.Name = "FormMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Radio Programming";
+            this.Load += new System.EventHandler(this.FormMain_Load);
             this.mnuMain.ResumeLayout(false);
             this.mnuMain.PerformLayout();
             this.ResumeLayout(false);
@@ -81,5 +109,8 @@ namespace Q1
         private System.Windows.Forms.MenuStrip mnuMain;
         private System.Windows.Forms.ToolStripMenuItem mnuSetting;
         private System.Windows.Forms.ToolStripMenuItem mnuFunction;
+        private System.Windows.Forms.ToolStripMenuItem mnuLanguage;
+        private System.Windows.Forms.ToolStripMenuItem mnuEnglish;
+        private System.Windows.Forms.ToolStripMenuItem mnuChinese;
     }
 }

@@ -14,6 +14,40 @@ namespace Q1
             InitializeComponent();
         }
 
+        //装载语言
+        public void LoadLanguage()
+        {
+            if (ShareData.English)
+            {
+                this.Text = "Radio Programming";
+                this.mnuSetting.Text = "&Setting";
+                this.mnuFunction.Text = "&Function Setup";
+                this.mnuLanguage.Text = "&Language";
+                this.mnuEnglish.Text = "&English";
+                this.mnuChinese.Text = "&Chinese (中文)";
+            }
+            else
+            {
+                this.Text = "对讲机写频";
+                this.mnuSetting.Text = "设置(&S)";
+                this.mnuFunction.Text = "功能设定(&F)";
+                this.mnuLanguage.Text = "语言(&L)";
+                this.mnuEnglish.Text = "英文(&E)";
+                this.mnuChinese.Text = "中文(&C)";
+            }
+            // An open Function Setup follows the language. One opened later reads it on Load.
+            if (childForms[1] != null)
+            {
+                ((FormFunction)childForms[1]).LoadLanguage();
+            }
+        }
+
+        //窗体加载
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            LoadLanguage();
+        }
+
         //子窗体关闭
         public void CloseChild(int index)
         {
@@ -36,6 +70,20 @@ namespace Q1
             {
                 childForms[1].Activate();
             }
+        }
+
+        //英文
+        private void mnuEnglish_Click(object sender, EventArgs e)
+        {
+            ShareData.English = true;
+            LoadLanguage();
+        }
+
+        //中文
+        private void mnuChinese_Click(object sender, EventArgs e)
+        {
+            ShareData.English = false;
+            LoadLanguage();
         }
     }
 }

@@ -191,5 +191,33 @@ namespace Q1
             Open();
             Assert.Equal(12, At(32));
         }
+
+        [Fact]
+        public void SwitchingLanguageWhileOpenChangesTextsAndKeepsListsAndValues()
+        {
+            Set(32, 4);
+            Set(31, 0x0C | 0x10 | 0x02);
+            Set(37, 0x25);
+            FormFunction form = Open();
+            Get<ComboBox>(form, "cmbSQ").SelectedIndex = 6;
+            byte[] before = ShareData.DataList.ToArray();
+
+            Click("mnuChinese");
+
+            Assert.Equal("功能设定", form.Text);
+            Assert.Equal("对讲机写频", main.Text);
+            Assert.Equal("中文", Get<ComboBox>(form, "cmbVoice").Text);
+            Assert.Equal("1.0秒", Get<ComboBox>(form, "cmbVoxDelay").Text);
+            Assert.Equal(before, ShareData.DataList);
+
+            Click("mnuEnglish");
+
+            Assert.Equal("Function Setup", form.Text);
+            Assert.Equal("Chinese", Get<ComboBox>(form, "cmbVoice").Text);
+            Assert.Equal(new[] { 40, 11, 10, 3, 8, 6 },
+                new[] { "cmbTOT", "cmbTOTWarning", "cmbSQ", "cmbVoice", "cmbVoxLevel", "cmbVoxDelay" }
+                    .Select(name => Get<ComboBox>(form, name).Items.Count));
+            Assert.Equal(before, ShareData.DataList);
+        }
     }
 }
