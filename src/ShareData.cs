@@ -1,5 +1,3 @@
-using System;
-
 namespace Q1
 {
     //共享数据
