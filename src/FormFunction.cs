@@ -333,7 +333,7 @@ namespace Q1
             int dataSub = 0;
 
             data = ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 31];
-            data &= (byte)(0xDF);
+            data &= 0xDF;
             dataSub = 0x00;
             // Unchecked sets bit 0x20, the opposite of the other checkboxes, to match the inverted
             // meaning read in LoadConfig.
@@ -353,7 +353,7 @@ namespace Q1
             data = ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 31];
             // Bit 4 of offset 31 is the VOX enable. The level and delay combos follow it, so they
             // are only editable while VOX is on.
-            data &= (byte)(0xEF);
+            data &= 0xEF;
             dataSub = 0x00;
             if (chkVox.Checked)
             {
@@ -378,7 +378,7 @@ namespace Q1
             data = ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 37];
             // Keeps the delay in the high nibble and replaces only the level. The index is 0-7, so
             // it never spills into the high nibble.
-            data &= (byte)(0xF0);
+            data &= 0xF0;
             dataSub = 0x00;
             dataSub = cmbVoxLevel.SelectedIndex;
             ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 37] = (byte)(data | dataSub);
@@ -399,7 +399,7 @@ namespace Q1
             data = ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 37];
             // Keeps the level in the low nibble. Multiplying by 16 shifts the delay index into the
             // high nibble, for example index 3 becomes 0x30.
-            data &= (byte)(0x0F);
+            data &= 0x0F;
             dataSub = 0x00;
             dataSub = cmbVoxDelay.SelectedIndex * 16;
             ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 37] = (byte)(data | dataSub);
