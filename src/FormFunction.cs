@@ -379,7 +379,6 @@ namespace Q1
             // Keeps the delay in the high nibble and replaces only the level. The index is 0-7, so
             // it never spills into the high nibble.
             data &= 0xF0;
-            dataSub = 0x00;
             dataSub = cmbVoxLevel.SelectedIndex;
             ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 37] = (byte)(data | dataSub);
         }
@@ -400,7 +399,6 @@ namespace Q1
             // Keeps the level in the low nibble. Multiplying by 16 shifts the delay index into the
             // high nibble, for example index 3 becomes 0x30.
             data &= 0x0F;
-            dataSub = 0x00;
             dataSub = cmbVoxDelay.SelectedIndex * 16;
             ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 37] = (byte)(data | dataSub);
         }
