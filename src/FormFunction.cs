@@ -17,10 +17,10 @@ namespace Q1
             int i = 0;
 
             //清空
-            cmbTOT.Items.Clear();
             // The lists are cleared first so that switching language rebuilds them instead of
             // appending a second set of entries. Item positions, not texts, are what get stored,
             // so both languages must keep the same order and count.
+            cmbTOT.Items.Clear();
             cmbTOTWarning.Items.Clear();
             cmbSQ.Items.Clear();
             cmbVoice.Items.Clear();
