@@ -273,19 +273,19 @@ namespace Q1
         private void cmbTOT_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Stores index + 1, so index 11 writes step 12.
-            ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 32] = byte.Parse((cmbTOT.SelectedIndex + 1).ToString());
+            ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 32] = (byte)(cmbTOT.SelectedIndex + 1);
         }
 
         //TOT提前事件
         private void cmbTOTWarning_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 33] = byte.Parse(cmbTOTWarning.SelectedIndex.ToString());
+            ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 33] = (byte)cmbTOTWarning.SelectedIndex;
         }
 
         //静噪切换
         private void cmbSQ_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 36] = byte.Parse(cmbSQ.SelectedIndex.ToString());
+            ShareData.DataList[ShareData.cnMainSetStartH * 256 + ShareData.cnMainSetStartL + 36] = (byte)cmbSQ.SelectedIndex;
         }
 
         //语音提示切换事件
